@@ -1,0 +1,17 @@
+using System;
+using System.Windows.Forms;
+
+namespace SolbeRel
+{
+    static class Program
+    {
+        /// <summary>アプリケーションのメイン エントリ ポイント</summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new SolbeRelForm());
+        }
+    }
+}
