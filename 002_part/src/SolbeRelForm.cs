@@ -124,6 +124,7 @@ namespace SolbeRel
                         if (File.Exists(keyFile))
                         {
                             LoadXml(keyFile);
+                            AssignKeys();
                         }
                         else
                         {
@@ -177,6 +178,8 @@ namespace SolbeRel
         private void SolbeRelForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // XMLファイルへ設定を保存する
+            systemSettings.ExchPA12 = menuExPa12.Checked;
+            systemSettings.ExchPA34 = menuExPa34.Checked;
             XmlSerializer serializer = new XmlSerializer(typeof(SystemSettings));
             string defaultSettingsFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), Resources.DefaultSettingsFile);
             try
