@@ -1,0 +1,132 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Ports;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SolbeRel.Tests
+{
+    /// <summary>Jobs 7 and 8: the COM port is a pty from socat linked at /dev/ttyUSB&lt;N&gt;, whose other end
+    /// socat copies into a file (the robot board). Mono opens it with the LD_PRELOAD shim of tests/ptyshim.c.</summary>
+    public class PortTests : FormTest
+    {
+        private readonly string output = Path.Combine(NewFolder(), "board.bin");
+        private Process socat;
+
+        /// <summary>A /dev/ttyUSB name with the number of the first free one from first to last.</summary>
+        private static string FreePort(int first, int last)
+        {
+            for (int n = first; n != last; n += Math.Sign(last - first))
+            {
+                if (!File.Exists("/dev/ttyUSB" + n) && !Directory.Exists("/dev/ttyUSB" + n))
+                {
+                    return "/dev/ttyUSB" + n;
+                }
+            }
+            throw new InvalidOperationException("no free /dev/ttyUSB name");
+        }
+
+        private void StartBoard(string link)
+        {
+            File.Delete(link);
+            socat = Process.Start(new ProcessStartInfo("socat", "-u PTY,link=" + link + ",raw,echo=0 CREATE:" + output));
+            for (int i = 0; i < 100 && !File.Exists(link); i++)
+            {
+                Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>Ends socat (which then removes its link) and returns what the board received.</summary>
+        private byte[] StopBoard()
+        {
+            Thread.Sleep(200);
+            Process.Start("kill", socat.Id.ToString()).WaitForExit();
+            socat.WaitForExit(5000);
+            return File.ReadAllBytes(output);
+        }
+
+        /// <summary>Opens the COM port box and chooses a port as the user does.</summary>
+        private static string[] Choose(Form form, string port)
+        {
+            ToolStripComboBox box = Get<ToolStripComboBox>(form, "comSelectBox");
+            Raise(box, "OnDropDown", EventArgs.Empty);
+            string[] items = new string[box.Items.Count];
+            box.Items.CopyTo(items, 0);
+            box.SelectedIndex = Array.IndexOf(items, port);
+            Raise(box, "OnDropDownClosed", EventArgs.Empty);
+            return items;
+        }
+
+        [Fact]
+        public void ComPort_SortedList_Connect_Disconnect_Failure_RememberedAtStart()
+        {
+            string board = FreePort(19, 10);
+            string broken = FreePort(9, 1);
+            StartBoard(board);
+            File.WriteAllText(output + ".tty", "not a tty");
+            File.Delete(broken);
+            Process.Start("ln", "-s " + output + ".tty " + broken).WaitForExit();
+            try
+            {
+                SolbeRelForm form = Start();
+                SerialPort port = Get<SerialPort>(form, "serialPort");
+                string[] items = Choose(form, board);
+                Assert.Equal("Disconnect", items[0]);
+                Assert.True(Array.IndexOf(items, broken) < Array.IndexOf(items, board));
+                Assert.Equal(board + " is connected.", Code(form));
+                Assert.True(port.IsOpen);
+
+                Choose(form, "Disconnect");
+                Assert.Equal(board + " is disconnected.", Code(form));
+                Assert.False(port.IsOpen);
+
+                string[] seen = WithDialogs(delegate { Choose(form, broken); }, delegate(Form dialog) { Click(dialog, "OK"); }).ToArray();
+                Assert.Equal(new string[] { "Error|OK" }, seen);
+                Assert.Equal(0, Get<ToolStripComboBox>(form, "comSelectBox").SelectedIndex);
+
+                Choose(form, board);
+                form.Close();
+                StopBoard();
+                StartBoard(board);
+                form = Start();
+                Assert.Equal(board + " is connected.", Code(form));
+                Assert.Equal(board, Get<ToolStripComboBox>(form, "comSelectBox").Text);
+                form.Close();
+            }
+            finally
+            {
+                StopBoard();
+                File.Delete(broken);
+            }
+        }
+
+        [Fact]
+        public void Send_WritesTheControlCodeAtEachTick()
+        {
+            string board = FreePort(19, 10);
+            StartBoard(board);
+            byte[] received;
+            try
+            {
+                SolbeRelForm form = Start();
+                Choose(form, board);
+                Mouse(Get<KeyCheckBox>(form, "RDCheckBox"), "OnMouseDown");
+                Get<CheckBox>(form, "SendCheckBox").Checked = true;
+                Pump(300);
+                form.Close();
+            }
+            finally
+            {
+                received = StopBoard();
+            }
+            byte[] code = { 0x80, 0x00, 0x20, 0x40, 0x40, 0x40, 0x40, 0x20 };
+            Assert.True(received.Length >= 16 && received.Length % 8 == 0, "received " + received.Length + " bytes");
+            for (int i = 0; i < received.Length; i++)
+            {
+                Assert.Equal(code[i % 8], received[i]);
+            }
+        }
+    }
+}

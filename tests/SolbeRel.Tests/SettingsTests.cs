@@ -1,0 +1,154 @@
+using System.IO;
+using System.Linq;
+using System.IO.Ports;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using Xunit;
+
+namespace SolbeRel.Tests
+{
+    /// <summary>Jobs 1, 10-15: the window, its menus, and the settings written on closing and read on start.</summary>
+    public class SettingsTests : FormTest
+    {
+        private static T Menu<T>(Form form, string name) where T : ToolStripItem
+        {
+            return Get<T>(form, name);
+        }
+
+        [Fact]
+        public void Start_ShowsTheWindowAndRestoresSettings()
+        {
+            SystemSettings settings = new SystemSettings();
+            settings.AnalogMode = true;
+            settings.LockMode = true;
+            settings.Interval = 75;
+            using (FileStream fs = new FileStream(SettingsFile, FileMode.Create))
+            {
+                new XmlSerializer(typeof(SystemSettings)).Serialize(fs, settings);
+            }
+
+            SolbeRelForm form = Start();
+            Assert.Equal("SolbeRel " + typeof(SolbeRelForm).Assembly.GetName().Version, form.Text);
+            foreach (string name in new string[] { "LUCheckBox", "LNCheckBox", "RDRCheckBox", "S4CheckBox", "pa4TrackBar", "SendCheckBox", "statusStrip1" })
+            {
+                Assert.True(Get<Control>(form, name).Visible, name);
+            }
+            Assert.Equal("Select joystick", Menu<ToolStripComboBox>(form, "joystickSelectBox").Text);
+            Assert.True(Get<CheckBox>(form, "analogModeCheckBox").Checked);
+            Assert.True(Get<CheckBox>(form, "lockKeyCheckBox").Checked);
+            Assert.True(Menu<ToolStripMenuItem>(form, "menuIntval75ms").Checked);
+            Assert.False(Menu<ToolStripMenuItem>(form, "menuIntval25ms").Checked);
+            Assert.Equal(75, Get<Timer>(form, "inputTimer").Interval);
+        }
+
+        [Fact]
+        public void OptionsIntervalAndExchange_AreRememberedAtTheNextStart()
+        {
+            SolbeRelForm form = Start();
+            Menu<ToolStripMenuItem>(form, "menuIntval50ms").PerformClick();
+            Assert.Equal(50, Get<Timer>(form, "inputTimer").Interval);
+            Assert.False(Menu<ToolStripMenuItem>(form, "menuIntval25ms").Checked);
+            Menu<ToolStripMenuItem>(form, "menuExPa12").PerformClick();
+            Raise(Get<CheckBox>(form, "analogModeCheckBox"), "OnClick", System.EventArgs.Empty);
+            form.Close();
+
+            form = Start();
+            Assert.True(Menu<ToolStripMenuItem>(form, "menuIntval50ms").Checked);
+            Assert.Equal(50, Get<Timer>(form, "inputTimer").Interval);
+            Assert.True(Menu<ToolStripMenuItem>(form, "menuExPa12").Checked);
+            Assert.False(Menu<ToolStripMenuItem>(form, "menuExPa34").Checked);
+            Assert.True(Get<CheckBox>(form, "analogModeCheckBox").Checked);
+            Assert.False(Get<CheckBox>(form, "lockKeyCheckBox").Checked);
+        }
+
+        [Fact]
+        public void Mode_SetsParityAndTheMenuChecksIt()
+        {
+            SolbeRelForm form = Start();
+            SerialPort port = Get<SerialPort>(form, "serialPort");
+            ToolStripMenuItem mode = Menu<ToolStripMenuItem>(form, "menuMode");
+            Menu<ToolStripMenuItem>(form, "menuModeRCB4").PerformClick();
+            Assert.Equal(Parity.Even, port.Parity);
+            mode.ShowDropDown();
+            Assert.True(Menu<ToolStripMenuItem>(form, "menuModeRCB4").Checked);
+            Assert.False(Menu<ToolStripMenuItem>(form, "menuModeRCB3").Checked);
+            mode.HideDropDown();
+
+            Menu<ToolStripMenuItem>(form, "menuModeRCB3").PerformClick();
+            Assert.Equal(Parity.None, port.Parity);
+            mode.ShowDropDown();
+            Assert.True(Menu<ToolStripMenuItem>(form, "menuModeRCB3").Checked);
+            Assert.False(Menu<ToolStripMenuItem>(form, "menuModeRCB4").Checked);
+            mode.HideDropDown();
+        }
+
+        [Fact]
+        public void Language_JapaneseThenEnglishAtTheNextStart()
+        {
+            SolbeRelForm form = Start();
+            Menu<ToolStripMenuItem>(form, "langJpMenu").PerformClick();
+            form.Close();
+
+            form = Start();
+            Assert.True(Menu<ToolStripMenuItem>(form, "langJpMenu").Checked);
+            Assert.Equal("キー", Menu<ToolStripMenuItem>(form, "menuMain").Text);
+            Assert.Equal("アナログモード", Get<CheckBox>(form, "analogModeCheckBox").Text);
+            Assert.Equal("ジョイスティック選択", Menu<ToolStripComboBox>(form, "joystickSelectBox").Text);
+            Menu<ToolStripMenuItem>(form, "langEnMenu").PerformClick();
+            form.Close();
+
+            form = Start();
+            Assert.True(Menu<ToolStripMenuItem>(form, "langEnMenu").Checked);
+            Assert.Equal("Keys", Menu<ToolStripMenuItem>(form, "menuMain").Text);
+            Assert.Equal("Select joystick", Menu<ToolStripComboBox>(form, "joystickSelectBox").Text);
+        }
+
+        [Fact]
+        public void About_ShowsProductAndVersion()
+        {
+            SolbeRelForm form = Start();
+            string version = typeof(SolbeRelForm).Assembly.GetName().Version.ToString();
+            string about = WithDialogs(Menu<ToolStripMenuItem>(form, "menuAboutThis").PerformClick,
+                                       delegate(Form dialog) { Click(dialog, "OK"); }).Single();
+            Assert.Contains("|SolbeRel", about);
+            Assert.Contains("Version " + version, about);
+        }
+
+        [Fact]
+        public void Quit_WithoutChangesClosesAndSavesTheSettings()
+        {
+            SolbeRelForm form = Start();
+            Menu<ToolStripMenuItem>(form, "menuIntval10ms").PerformClick();
+            Menu<ToolStripMenuItem>(form, "menuMainQuit").PerformClick();
+            Assert.True(form.IsDisposed);
+            using (FileStream fs = new FileStream(SettingsFile, FileMode.Open))
+            {
+                Assert.Equal(10, ((SystemSettings)new XmlSerializer(typeof(SystemSettings)).Deserialize(fs)).Interval);
+            }
+        }
+
+        [Fact]
+        public void Quit_WithChangedKeysAsksToSave_CancelStays_YesSaves_NoQuits()
+        {
+            SolbeRelForm form = Start();
+            typeof(SolbeRelForm).GetField("isChangedKeys", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, true);
+            ToolStripMenuItem quit = Menu<ToolStripMenuItem>(form, "menuMainQuit");
+
+            string asked = WithDialogs(quit.PerformClick, delegate(Form dialog) { Click(dialog, "Cancel"); }).Single();
+            Assert.StartsWith("Confirm|", asked);
+            Assert.False(form.IsDisposed);
+
+            WithDialogs(quit.PerformClick, delegate(Form dialog) { Click(dialog, "Yes"); }, delegate(Form dialog) { Click(dialog, "Save"); });
+            Assert.True(File.Exists(Path.Combine(WorkFolder, "SolbeRel.xml")));
+            Assert.True(form.IsDisposed);
+
+            form = Start();
+            typeof(SolbeRelForm).GetField("isChangedKeys", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, true);
+            File.Delete(SettingsFile);
+            WithDialogs(Menu<ToolStripMenuItem>(form, "menuMainQuit").PerformClick, delegate(Form dialog) { Click(dialog, "No"); });
+            Assert.True(form.IsDisposed);
+            Assert.True(File.Exists(SettingsFile));
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Collections;
+using System.IO;
+using Xunit;
+
+namespace SolbeRel.Tests
+{
+    /// <summary>Job 17: the installer's clean-up.</summary>
+    public class UninstallTests : FormTest
+    {
+        [Fact]
+        public void Uninstall_DeletesTheSettingsFile()
+        {
+            Start().Close();
+            Assert.True(File.Exists(SettingsFile));
+            new CustomAction.CustomAction().Uninstall(new Hashtable());
+            Assert.False(File.Exists(SettingsFile));
+        }
+    }
+}
