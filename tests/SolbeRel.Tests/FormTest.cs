@@ -127,6 +127,28 @@ namespace SolbeRel.Tests
             }
         }
 
+        /// <summary>Opens the key dialog from the Keys menu, gives the button a new key, and closes with OK or Cancel.
+        /// Returns the key the dialog showed for that button.</summary>
+        protected static string AssignKey(Form form, string buttonName, Keys key, string close)
+        {
+            string shown = null;
+            WithDialogs(Get<ToolStripMenuItem>(form, "menuMainkeyAssign").PerformClick, delegate(Form dialog)
+            {
+                ListView list = Get<ListView>(dialog, "keyListView");
+                foreach (ListViewItem item in list.Items)
+                {
+                    if (item.Text == buttonName)
+                    {
+                        shown = item.SubItems[1].Text;
+                        item.Selected = true;
+                    }
+                }
+                Raise(list, "OnKeyDown", new KeyEventArgs(key));
+                Click(dialog, close);
+            });
+            return shown;
+        }
+
         /// <summary>The window's title and the texts of all its controls.</summary>
         protected static string Texts(Control control)
         {

@@ -7,28 +7,6 @@ namespace SolbeRel.Tests
     /// <summary>Jobs 5 and 6: the key assign dialog, and saving and loading the key layout.</summary>
     public class KeyLayoutTests : FormTest
     {
-        /// <summary>Opens the key dialog from the Keys menu, gives the button a new key, and closes with OK or Cancel.
-        /// Returns the key the dialog showed for that button.</summary>
-        private static string AssignKey(Form form, string buttonName, Keys key, string close)
-        {
-            string shown = null;
-            WithDialogs(Get<ToolStripMenuItem>(form, "menuMainkeyAssign").PerformClick, delegate(Form dialog)
-            {
-                ListView list = Get<ListView>(dialog, "keyListView");
-                foreach (ListViewItem item in list.Items)
-                {
-                    if (item.Text == buttonName)
-                    {
-                        shown = item.SubItems[1].Text;
-                        item.Selected = true;
-                    }
-                }
-                Raise(list, "OnKeyDown", new KeyEventArgs(key));
-                Click(dialog, close);
-            });
-            return shown;
-        }
-
         private static void Menu(Form form, string name, string button)
         {
             WithDialogs(Get<ToolStripMenuItem>(form, name).PerformClick, delegate(Form dialog) { Click(dialog, button); });

@@ -1,7 +1,6 @@
 using System.IO;
 using System.Linq;
 using System.IO.Ports;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Xunit;
@@ -11,11 +10,6 @@ namespace SolbeRel.Tests
     /// <summary>Jobs 1, 10-15: the window, its menus, and the settings written on closing and read on start.</summary>
     public class SettingsTests : FormTest
     {
-        private static T Menu<T>(Form form, string name) where T : ToolStripItem
-        {
-            return Get<T>(form, name);
-        }
-
         [Fact]
         public void Start_ShowsTheWindowAndRestoresSettings()
         {
@@ -34,11 +28,11 @@ namespace SolbeRel.Tests
             {
                 Assert.True(Get<Control>(form, name).Visible, name);
             }
-            Assert.Equal("Select joystick", Menu<ToolStripComboBox>(form, "joystickSelectBox").Text);
+            Assert.Equal("Select joystick", Get<ToolStripComboBox>(form, "joystickSelectBox").Text);
             Assert.True(Get<CheckBox>(form, "analogModeCheckBox").Checked);
             Assert.True(Get<CheckBox>(form, "lockKeyCheckBox").Checked);
-            Assert.True(Menu<ToolStripMenuItem>(form, "menuIntval75ms").Checked);
-            Assert.False(Menu<ToolStripMenuItem>(form, "menuIntval25ms").Checked);
+            Assert.True(Get<ToolStripMenuItem>(form, "menuIntval75ms").Checked);
+            Assert.False(Get<ToolStripMenuItem>(form, "menuIntval25ms").Checked);
             Assert.Equal(75, Get<Timer>(form, "inputTimer").Interval);
         }
 
@@ -46,18 +40,18 @@ namespace SolbeRel.Tests
         public void OptionsIntervalAndExchange_AreRememberedAtTheNextStart()
         {
             SolbeRelForm form = Start();
-            Menu<ToolStripMenuItem>(form, "menuIntval50ms").PerformClick();
+            Get<ToolStripMenuItem>(form, "menuIntval50ms").PerformClick();
             Assert.Equal(50, Get<Timer>(form, "inputTimer").Interval);
-            Assert.False(Menu<ToolStripMenuItem>(form, "menuIntval25ms").Checked);
-            Menu<ToolStripMenuItem>(form, "menuExPa12").PerformClick();
+            Assert.False(Get<ToolStripMenuItem>(form, "menuIntval25ms").Checked);
+            Get<ToolStripMenuItem>(form, "menuExPa12").PerformClick();
             Raise(Get<CheckBox>(form, "analogModeCheckBox"), "OnClick", System.EventArgs.Empty);
             form.Close();
 
             form = Start();
-            Assert.True(Menu<ToolStripMenuItem>(form, "menuIntval50ms").Checked);
+            Assert.True(Get<ToolStripMenuItem>(form, "menuIntval50ms").Checked);
             Assert.Equal(50, Get<Timer>(form, "inputTimer").Interval);
-            Assert.True(Menu<ToolStripMenuItem>(form, "menuExPa12").Checked);
-            Assert.False(Menu<ToolStripMenuItem>(form, "menuExPa34").Checked);
+            Assert.True(Get<ToolStripMenuItem>(form, "menuExPa12").Checked);
+            Assert.False(Get<ToolStripMenuItem>(form, "menuExPa34").Checked);
             Assert.True(Get<CheckBox>(form, "analogModeCheckBox").Checked);
             Assert.False(Get<CheckBox>(form, "lockKeyCheckBox").Checked);
         }
@@ -67,19 +61,19 @@ namespace SolbeRel.Tests
         {
             SolbeRelForm form = Start();
             SerialPort port = Get<SerialPort>(form, "serialPort");
-            ToolStripMenuItem mode = Menu<ToolStripMenuItem>(form, "menuMode");
-            Menu<ToolStripMenuItem>(form, "menuModeRCB4").PerformClick();
+            ToolStripMenuItem mode = Get<ToolStripMenuItem>(form, "menuMode");
+            Get<ToolStripMenuItem>(form, "menuModeRCB4").PerformClick();
             Assert.Equal(Parity.Even, port.Parity);
             mode.ShowDropDown();
-            Assert.True(Menu<ToolStripMenuItem>(form, "menuModeRCB4").Checked);
-            Assert.False(Menu<ToolStripMenuItem>(form, "menuModeRCB3").Checked);
+            Assert.True(Get<ToolStripMenuItem>(form, "menuModeRCB4").Checked);
+            Assert.False(Get<ToolStripMenuItem>(form, "menuModeRCB3").Checked);
             mode.HideDropDown();
 
-            Menu<ToolStripMenuItem>(form, "menuModeRCB3").PerformClick();
+            Get<ToolStripMenuItem>(form, "menuModeRCB3").PerformClick();
             Assert.Equal(Parity.None, port.Parity);
             mode.ShowDropDown();
-            Assert.True(Menu<ToolStripMenuItem>(form, "menuModeRCB3").Checked);
-            Assert.False(Menu<ToolStripMenuItem>(form, "menuModeRCB4").Checked);
+            Assert.True(Get<ToolStripMenuItem>(form, "menuModeRCB3").Checked);
+            Assert.False(Get<ToolStripMenuItem>(form, "menuModeRCB4").Checked);
             mode.HideDropDown();
         }
 
@@ -87,21 +81,21 @@ namespace SolbeRel.Tests
         public void Language_JapaneseThenEnglishAtTheNextStart()
         {
             SolbeRelForm form = Start();
-            Menu<ToolStripMenuItem>(form, "langJpMenu").PerformClick();
+            Get<ToolStripMenuItem>(form, "langJpMenu").PerformClick();
             form.Close();
 
             form = Start();
-            Assert.True(Menu<ToolStripMenuItem>(form, "langJpMenu").Checked);
-            Assert.Equal("キー", Menu<ToolStripMenuItem>(form, "menuMain").Text);
+            Assert.True(Get<ToolStripMenuItem>(form, "langJpMenu").Checked);
+            Assert.Equal("キー", Get<ToolStripMenuItem>(form, "menuMain").Text);
             Assert.Equal("アナログモード", Get<CheckBox>(form, "analogModeCheckBox").Text);
-            Assert.Equal("ジョイスティック選択", Menu<ToolStripComboBox>(form, "joystickSelectBox").Text);
-            Menu<ToolStripMenuItem>(form, "langEnMenu").PerformClick();
+            Assert.Equal("ジョイスティック選択", Get<ToolStripComboBox>(form, "joystickSelectBox").Text);
+            Get<ToolStripMenuItem>(form, "langEnMenu").PerformClick();
             form.Close();
 
             form = Start();
-            Assert.True(Menu<ToolStripMenuItem>(form, "langEnMenu").Checked);
-            Assert.Equal("Keys", Menu<ToolStripMenuItem>(form, "menuMain").Text);
-            Assert.Equal("Select joystick", Menu<ToolStripComboBox>(form, "joystickSelectBox").Text);
+            Assert.True(Get<ToolStripMenuItem>(form, "langEnMenu").Checked);
+            Assert.Equal("Keys", Get<ToolStripMenuItem>(form, "menuMain").Text);
+            Assert.Equal("Select joystick", Get<ToolStripComboBox>(form, "joystickSelectBox").Text);
         }
 
         [Fact]
@@ -109,7 +103,7 @@ namespace SolbeRel.Tests
         {
             SolbeRelForm form = Start();
             string version = typeof(SolbeRelForm).Assembly.GetName().Version.ToString();
-            string about = WithDialogs(Menu<ToolStripMenuItem>(form, "menuAboutThis").PerformClick,
+            string about = WithDialogs(Get<ToolStripMenuItem>(form, "menuAboutThis").PerformClick,
                                        delegate(Form dialog) { Click(dialog, "OK"); }).Single();
             Assert.Contains("|SolbeRel", about);
             Assert.Contains("Version " + version, about);
@@ -119,8 +113,8 @@ namespace SolbeRel.Tests
         public void Quit_WithoutChangesClosesAndSavesTheSettings()
         {
             SolbeRelForm form = Start();
-            Menu<ToolStripMenuItem>(form, "menuIntval10ms").PerformClick();
-            Menu<ToolStripMenuItem>(form, "menuMainQuit").PerformClick();
+            Get<ToolStripMenuItem>(form, "menuIntval10ms").PerformClick();
+            Get<ToolStripMenuItem>(form, "menuMainQuit").PerformClick();
             Assert.True(form.IsDisposed);
             using (FileStream fs = new FileStream(SettingsFile, FileMode.Open))
             {
@@ -132,8 +126,8 @@ namespace SolbeRel.Tests
         public void Quit_WithChangedKeysAsksToSave_CancelStays_YesSaves_NoQuits()
         {
             SolbeRelForm form = Start();
-            typeof(SolbeRelForm).GetField("isChangedKeys", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, true);
-            ToolStripMenuItem quit = Menu<ToolStripMenuItem>(form, "menuMainQuit");
+            AssignKey(form, "Up", Keys.W, "OK");
+            ToolStripMenuItem quit = Get<ToolStripMenuItem>(form, "menuMainQuit");
 
             string asked = WithDialogs(quit.PerformClick, delegate(Form dialog) { Click(dialog, "Cancel"); }).Single();
             Assert.StartsWith("Confirm|", asked);
@@ -144,9 +138,9 @@ namespace SolbeRel.Tests
             Assert.True(form.IsDisposed);
 
             form = Start();
-            typeof(SolbeRelForm).GetField("isChangedKeys", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, true);
+            AssignKey(form, "Up", Keys.W, "OK");
             File.Delete(SettingsFile);
-            WithDialogs(Menu<ToolStripMenuItem>(form, "menuMainQuit").PerformClick, delegate(Form dialog) { Click(dialog, "No"); });
+            WithDialogs(Get<ToolStripMenuItem>(form, "menuMainQuit").PerformClick, delegate(Form dialog) { Click(dialog, "No"); });
             Assert.True(form.IsDisposed);
             Assert.True(File.Exists(SettingsFile));
         }
