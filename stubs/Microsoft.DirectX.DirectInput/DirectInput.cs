@@ -14,13 +14,11 @@ namespace Microsoft.DirectX.DirectInput
 {
     public enum DeviceClass
     {
-        All = 0,
         GameControl = 4,
     }
 
     public enum EnumDevicesFlags
     {
-        AllDevices = 0,
         AttachedOnly = 1,
     }
 
@@ -49,7 +47,7 @@ namespace Microsoft.DirectX.DirectInput
         {
             List<DeviceInstance> devices = new List<DeviceInstance>();
             string folder = Environment.GetEnvironmentVariable("DIRECTINPUT_JOYSTICKS");
-            if (deviceClass != DeviceClass.GameControl || string.IsNullOrEmpty(folder) || !Directory.Exists(folder))
+            if (string.IsNullOrEmpty(folder) || !Directory.Exists(folder))
             {
                 return devices;
             }
@@ -137,7 +135,7 @@ namespace Microsoft.DirectX.DirectInput
 
         public byte[] GetButtons()
         {
-            return (byte[])buttons.Clone();
+            return buttons;
         }
 
         public int[] GetPointOfView()
