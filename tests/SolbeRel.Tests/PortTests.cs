@@ -8,8 +8,8 @@ using Xunit;
 
 namespace SolbeRel.Tests
 {
-    /// <summary>Jobs 7 and 8: the COM port is a pty from socat linked at /dev/ttyUSB&lt;N&gt;, whose other end
-    /// socat copies into a file (the robot board). Mono opens it with the LD_PRELOAD shim of tests/ptyshim.c.</summary>
+    /// <summary>Jobs 7, 8 and 11: the COM port is a pty from socat linked at /dev/ttyUSB&lt;N&gt;, whose other end
+    /// socat copies into a file (the robot board). Mono opens it with the LD_PRELOAD shim of stubs/ptyshim/ptyshim.c.</summary>
     public class PortTests : FormTest
     {
         private readonly string output = Path.Combine(NewFolder(), "board.bin");
@@ -126,6 +126,48 @@ namespace SolbeRel.Tests
             for (int i = 0; i < received.Length; i++)
             {
                 Assert.Equal(code[i % 8], received[i]);
+            }
+        }
+
+        [Fact]
+        public void Mode_SetsParityOnTheOpenPort_KeepsSending_AndTheMenuChecksIt()
+        {
+            string board = FreePort(19, 10);
+            StartBoard(board);
+            try
+            {
+                SolbeRelForm form = Start();
+                SerialPort port = Get<SerialPort>(form, "serialPort");
+                ToolStripMenuItem mode = Get<ToolStripMenuItem>(form, "menuMode");
+                Choose(form, board);
+                Get<CheckBox>(form, "SendCheckBox").Checked = true;
+                Get<ToolStripMenuItem>(form, "menuModeRCB4").PerformClick();
+                Assert.True(port.IsOpen);
+                Assert.Equal(Parity.Even, port.Parity);
+                long before = new FileInfo(output).Length;
+                Pump(300);
+                Assert.True(new FileInfo(output).Length >= before + 16, "nothing sent in RCB-4 mode");
+                mode.ShowDropDown();
+                Assert.True(Get<ToolStripMenuItem>(form, "menuModeRCB4").Checked);
+                Assert.False(Get<ToolStripMenuItem>(form, "menuModeRCB3").Checked);
+                mode.HideDropDown();
+
+                Choose(form, "Disconnect");
+                Choose(form, board);
+                Assert.Equal(board + " is connected.", Code(form));
+                Assert.Equal(Parity.Even, port.Parity);
+
+                Get<ToolStripMenuItem>(form, "menuModeRCB3").PerformClick();
+                Assert.Equal(Parity.None, port.Parity);
+                mode.ShowDropDown();
+                Assert.True(Get<ToolStripMenuItem>(form, "menuModeRCB3").Checked);
+                Assert.False(Get<ToolStripMenuItem>(form, "menuModeRCB4").Checked);
+                mode.HideDropDown();
+                form.Close();
+            }
+            finally
+            {
+                StopBoard();
             }
         }
     }

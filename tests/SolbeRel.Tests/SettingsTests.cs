@@ -1,13 +1,12 @@
 using System.IO;
 using System.Linq;
-using System.IO.Ports;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Xunit;
 
 namespace SolbeRel.Tests
 {
-    /// <summary>Jobs 1, 10-15: the window, its menus, and the settings written on closing and read on start.</summary>
+    /// <summary>Jobs 1, 10, 12-15: the window, its menus, and the settings written on closing and read on start.</summary>
     public class SettingsTests : FormTest
     {
         [Fact]
@@ -54,27 +53,6 @@ namespace SolbeRel.Tests
             Assert.False(Get<ToolStripMenuItem>(form, "menuExPa34").Checked);
             Assert.True(Get<CheckBox>(form, "analogModeCheckBox").Checked);
             Assert.False(Get<CheckBox>(form, "lockKeyCheckBox").Checked);
-        }
-
-        [Fact]
-        public void Mode_SetsParityAndTheMenuChecksIt()
-        {
-            SolbeRelForm form = Start();
-            SerialPort port = Get<SerialPort>(form, "serialPort");
-            ToolStripMenuItem mode = Get<ToolStripMenuItem>(form, "menuMode");
-            Get<ToolStripMenuItem>(form, "menuModeRCB4").PerformClick();
-            Assert.Equal(Parity.Even, port.Parity);
-            mode.ShowDropDown();
-            Assert.True(Get<ToolStripMenuItem>(form, "menuModeRCB4").Checked);
-            Assert.False(Get<ToolStripMenuItem>(form, "menuModeRCB3").Checked);
-            mode.HideDropDown();
-
-            Get<ToolStripMenuItem>(form, "menuModeRCB3").PerformClick();
-            Assert.Equal(Parity.None, port.Parity);
-            mode.ShowDropDown();
-            Assert.True(Get<ToolStripMenuItem>(form, "menuModeRCB3").Checked);
-            Assert.False(Get<ToolStripMenuItem>(form, "menuModeRCB4").Checked);
-            mode.HideDropDown();
         }
 
         [Fact]
