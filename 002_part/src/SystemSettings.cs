@@ -3,7 +3,7 @@ namespace SolbeRel
     /// <summary>終了時にXMLファイルへ保存し、起動時に読み込むシステム設定</summary>
     public class SystemSettings
     {
-        private string language = "en-US";
+        private string language = System.Threading.Thread.CurrentThread.CurrentCulture.ToString() == "ja-JP" ? "ja-JP" : "en-US";
         private bool exchPA12;
         private bool exchPA34;
         private bool analogMode;

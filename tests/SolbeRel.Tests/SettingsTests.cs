@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -56,10 +57,21 @@ namespace SolbeRel.Tests
         }
 
         [Fact]
-        public void Language_JapaneseThenEnglishAtTheNextStart()
+        public void Language_FirstStartUnderJapaneseStaysJapanese_ThenEnglishAndJapaneseAtTheNextStart()
         {
-            SolbeRelForm form = Start();
-            Get<ToolStripMenuItem>(form, "langJpMenu").PerformClick();
+            CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("ja-JP");
+            SolbeRelForm form;
+            try
+            {
+                form = Start();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.True(Get<ToolStripMenuItem>(form, "langJpMenu").Checked);
+            Assert.False(Get<ToolStripMenuItem>(form, "langEnMenu").Checked);
             form.Close();
 
             form = Start();
@@ -74,6 +86,11 @@ namespace SolbeRel.Tests
             Assert.True(Get<ToolStripMenuItem>(form, "langEnMenu").Checked);
             Assert.Equal("Keys", Get<ToolStripMenuItem>(form, "menuMain").Text);
             Assert.Equal("Select joystick", Get<ToolStripComboBox>(form, "joystickSelectBox").Text);
+            Get<ToolStripMenuItem>(form, "langJpMenu").PerformClick();
+            form.Close();
+
+            form = Start();
+            Assert.True(Get<ToolStripMenuItem>(form, "langJpMenu").Checked);
         }
 
         [Fact]
