@@ -81,6 +81,7 @@ namespace SolbeRel
                 }
             }
             InitializeButtons();
+            SetKeys();
 
             // 交換フラグを設定から決める
             // アナログモードを設定から決める
@@ -468,6 +469,11 @@ namespace SolbeRel
 
         private void comSelectBox_DropDownClosed(object sender, EventArgs e)
         {
+            if (comSelectBox.SelectedIndex == -1)
+            {
+                return;
+            }
+
             serialPort.Close();
             systemSettings.Comport = string.Empty;
             Thread.Sleep(100);
@@ -691,10 +697,10 @@ namespace SolbeRel
             // 送信フラグがTrueの場合
             if (SendCheckBox.Checked && this.serialPort.IsOpen)
             {
-                serialPort.DiscardInBuffer();
-                serialPort.DiscardOutBuffer();
                 try
                 {
+                    serialPort.DiscardInBuffer();
+                    serialPort.DiscardOutBuffer();
                     serialPort.Write(keyValues, 0, keyValues.Length);
                 }
                 catch

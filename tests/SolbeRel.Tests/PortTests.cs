@@ -77,6 +77,8 @@ namespace SolbeRel.Tests
                 Assert.True(Array.IndexOf(items, broken) < Array.IndexOf(items, board));
                 Assert.Equal(board + " is connected.", Code(form));
                 Assert.True(port.IsOpen);
+                Choose(form, null);
+                Assert.True(port.IsOpen, "closing the list without a choice disconnected the port");
 
                 Choose(form, "Disconnect");
                 Assert.Equal(board + " is disconnected.", Code(form));
@@ -103,30 +105,37 @@ namespace SolbeRel.Tests
         }
 
         [Fact]
-        public void Send_WritesTheControlCodeAtEachTick()
+        public void Send_WritesTheControlCodeAtEachTick_FromTheStart_AndStopsWithTheErrorMessageWhenTheBoardIsGone()
         {
             string board = FreePort(19, 10);
             StartBoard(board);
             byte[] received;
+            SolbeRelForm form;
             try
             {
-                SolbeRelForm form = Start();
+                form = Start();
                 Choose(form, board);
-                Mouse(Get<KeyCheckBox>(form, "RDCheckBox"), "OnMouseDown");
                 Get<CheckBox>(form, "SendCheckBox").Checked = true;
                 Pump(300);
-                form.Close();
+                Mouse(Get<KeyCheckBox>(form, "RDCheckBox"), "OnMouseDown");
+                Pump(300);
             }
             finally
             {
                 received = StopBoard();
             }
-            byte[] code = { 0x80, 0x00, 0x20, 0x40, 0x40, 0x40, 0x40, 0x20 };
-            Assert.True(received.Length >= 16 && received.Length % 8 == 0, "received " + received.Length + " bytes");
-            for (int i = 0; i < received.Length; i++)
-            {
-                Assert.Equal(code[i % 8], received[i]);
-            }
+            // the sliders start at 0x40; Cross is 0x20
+            string codes = BitConverter.ToString(received).Replace("-", " ") + " ";
+            string neutral = "80 00 00 40 40 40 40 00 ";
+            string cross = "80 00 20 40 40 40 40 20 ";
+            Assert.StartsWith(neutral, codes);
+            Assert.EndsWith(cross, codes);
+            Assert.Equal("", codes.Replace(neutral, "").Replace(cross, ""));
+
+            string[] seen = WithDialogs(delegate { Pump(300); }, delegate(Form dialog) { Click(dialog, "OK"); }).ToArray();
+            Assert.Equal(new string[] { "Error|OK" }, seen);
+            Assert.False(Get<CheckBox>(form, "SendCheckBox").Checked);
+            form.Close();
         }
 
         [Fact]
