@@ -318,6 +318,7 @@ namespace SolbeRel
         {
             // 各ボタンへキーを設定
             KeyCheckBox checkbox;
+            lastSelectedCheckBox = null;
             foreach (Control ctrl in this.Controls)
             {
                 if (ctrl is KeyCheckBox)

@@ -56,7 +56,7 @@ namespace SolbeRel.Tests
         }
 
         [Fact]
-        public void Tooltip_ShowsButtonNameAndKey()
+        public void Tooltip_ShowsButtonNameAndKey_AlsoAfterTheKeyIsChanged()
         {
             SolbeRelForm form = Start();
             KeyCheckBox button = Get<KeyCheckBox>(form, "LDLCheckBox");
@@ -64,6 +64,10 @@ namespace SolbeRel.Tests
             ToolTip toolTip = Get<ToolTip>(form, "toolTip");
             Assert.Equal("LowerLeft", toolTip.ToolTipTitle);
             Assert.Equal("NumPad1", toolTip.GetToolTip(button));
+
+            AssignKey(form, "LowerLeft", Keys.Z, "OK");
+            Mouse(button, "OnMouseMove");
+            Assert.Equal("Z", toolTip.GetToolTip(button));
         }
     }
 }
