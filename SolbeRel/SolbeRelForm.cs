@@ -114,7 +114,7 @@ namespace SolbeRel
                     string keyFile = string.Empty;
                     if (systemSettings.KeyLayoutFile == string.Empty)
                     {
-                        keyFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), Resources.KeyAssingFileName);
+                        keyFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), Resources.KeyAssignFileName);
                     }
                     else
                     {
@@ -129,7 +129,7 @@ namespace SolbeRel
                         }
                         else
                         {
-                            systemSettings.KeyLayoutFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), Resources.KeyAssingFileName);
+                            systemSettings.KeyLayoutFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), Resources.KeyAssignFileName);
                         }
                     }
                     catch
@@ -265,7 +265,7 @@ namespace SolbeRel
         {
             OpenFileDialog openFileDlg = new OpenFileDialog();
             openFileDlg.InitialDirectory = Directory.GetCurrentDirectory();
-            openFileDlg.Filter = Resources.FileFilerLink;
+            openFileDlg.Filter = Resources.FileFilter;
             openFileDlg.FilterIndex = 0;
             openFileDlg.Title = Resources.DialogTitleLoad;
             openFileDlg.FileName = Resources.DefaultSettingsFile;
@@ -288,7 +288,7 @@ namespace SolbeRel
         {
             SaveFileDialog saveFileDlg = new SaveFileDialog();
             saveFileDlg.InitialDirectory = Directory.GetCurrentDirectory();
-            saveFileDlg.Filter = Resources.FileFilerLink;
+            saveFileDlg.Filter = Resources.FileFilter;
             saveFileDlg.FilterIndex = 0;
             saveFileDlg.Title = Resources.DialogTitleSave;
             saveFileDlg.FileName = Resources.DefaultSettingsFile;

@@ -189,9 +189,9 @@ namespace SolbeRel.Properties {
         /// <summary>
         ///   Looks up a localized string similar to XML files (*.xml)|*.xml|All files (*.*)|*.*.
         /// </summary>
-        internal static string FileFilerLink {
+        internal static string FileFilter {
             get {
-                return ResourceManager.GetString("FileFilerLink", resourceCulture);
+                return ResourceManager.GetString("FileFilter", resourceCulture);
             }
         }
         
@@ -207,9 +207,9 @@ namespace SolbeRel.Properties {
         /// <summary>
         ///   Looks up a localized string similar to KeyAssign.xml.
         /// </summary>
-        internal static string KeyAssingFileName {
+        internal static string KeyAssignFileName {
             get {
-                return ResourceManager.GetString("KeyAssingFileName", resourceCulture);
+                return ResourceManager.GetString("KeyAssignFileName", resourceCulture);
             }
         }
         
