@@ -93,19 +93,19 @@ namespace SolbeRel
             langEnMenu.Checked = systemSettings.Language == "en-US";
             langJpMenu.Checked = !langEnMenu.Checked;
             {
-                int interVal = -1;
+                int interval = -1;
                 foreach (ToolStripMenuItem item in menuIntval.DropDownItems)
                 {
                     try
                     {
-                        interVal = Convert.ToInt32(item.Tag.ToString());
+                        interval = Convert.ToInt32(item.Tag.ToString());
                     }
                     catch
                     { }
-                    item.Checked = (interVal == systemSettings.Interval);
+                    item.Checked = (interval == systemSettings.Interval);
                     if (item.Checked)
                     {
-                        inputTimer.Interval = interVal;
+                        inputTimer.Interval = interval;
                     }
                 }
 
