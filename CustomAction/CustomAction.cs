@@ -11,9 +11,9 @@ namespace CustomAction
 			public override void Uninstall(System.Collections.IDictionary savedState)
 			{
 				base.Uninstall(savedState);
-				string pathToS = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "SolbeRel.xml");
-				if (File.Exists(pathToS))
-					File.Delete(pathToS);
+				string settingsFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "SolbeRel.xml");
+				if (File.Exists(settingsFile))
+					File.Delete(settingsFile);
 			}
 		}
 }
