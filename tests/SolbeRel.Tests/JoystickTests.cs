@@ -5,7 +5,7 @@ using Xunit;
 
 namespace SolbeRel.Tests
 {
-    /// <summary>Job 9: a game controller (a file of the DirectInput stand-in) read at each tick.</summary>
+    /// <summary>A game controller (a file of the DirectInput stand-in) read at each tick.</summary>
     public class JoystickTests : FormTest
     {
         private readonly string pad;

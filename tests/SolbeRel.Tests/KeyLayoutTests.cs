@@ -4,7 +4,7 @@ using Xunit;
 
 namespace SolbeRel.Tests
 {
-    /// <summary>Jobs 5 and 6: the key assign dialog, and saving and loading the key layout.</summary>
+    /// <summary>The key assign dialog, and saving and loading the key layout.</summary>
     public class KeyLayoutTests : FormTest
     {
         private static void Menu(Form form, string name, string button)

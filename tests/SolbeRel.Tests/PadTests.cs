@@ -3,7 +3,7 @@ using Xunit;
 
 namespace SolbeRel.Tests
 {
-    /// <summary>Jobs 2, 3, 4 and 16: the control code from the pad buttons, sliders and keyboard.</summary>
+    /// <summary>The control code from the pad buttons, sliders and keyboard.</summary>
     public class PadTests : FormTest
     {
         [Fact]

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace SolbeRel.Tests
 {
-    /// <summary>Jobs 7, 8 and 11: the COM port is a pty from socat linked at /dev/ttyUSB&lt;N&gt;, whose other end
+    /// <summary>The COM port is a pty from socat linked at /dev/ttyUSB&lt;N&gt;, whose other end
     /// socat copies into a file (the robot board). Mono opens it with the LD_PRELOAD shim of stubs/ptyshim/ptyshim.c.</summary>
     public class PortTests : FormTest
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace SolbeRel.Tests
 {
-    /// <summary>Jobs 1, 10, 12-15: the window, its menus, and the settings written on closing and read on start.</summary>
+    /// <summary>The window, its menus, and the settings written on closing and read on start.</summary>
     public class SettingsTests : FormTest
     {
         [Fact]

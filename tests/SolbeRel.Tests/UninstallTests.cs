@@ -4,7 +4,7 @@ using Xunit;
 
 namespace SolbeRel.Tests
 {
-    /// <summary>Job 17: the installer's clean-up.</summary>
+    /// <summary>The installer's clean-up.</summary>
     public class UninstallTests : FormTest
     {
         [Fact]
